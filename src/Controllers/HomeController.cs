@@ -13,7 +13,7 @@ namespace PelbeDor.Controllers
             // A missing setting yields null here, and it is passed on unchecked.
             var _appId = ConfigurationManager.AppSettings["WeChatAppId"];
             var _appsecret = ConfigurationManager.AppSettings["WeChatAppSecret"];
-            var _isproduct = ConfigurationManager.AppSettings["WeChatAppSecret"].ToLower() == "true";
+            var _isproduct = ConfigurationManager.AppSettings["WeChatIsProduct"].ToLower() == "true";
             var jssdk = new JSSDK(_appId, _appsecret, _isproduct);
             // Requests a sign package for the timeline-share API only.
             var signPackage = jssdk.GetSignPackage(JsApiEnum.updateTimelineShareData);

@@ -2,6 +2,7 @@ using System;
 using System.Web;
 using System.Web.Mvc;
 using System.Configuration;
+using System.Web.Script.Serialization;
 using WeChatJsSdk.SdkCore;
 
 namespace PelbeDor.Controllers
@@ -18,9 +19,8 @@ namespace PelbeDor.Controllers
             // Requests a sign package for the timeline-share API only.
             var signPackage = jssdk.GetSignPackage(JsApiEnum.updateTimelineShareData);
 
-            System.Web.Script.Serialization.JavaScriptSerializer js = new System.Web.Script.Serialization.JavaScriptSerializer();
             // Serialized to JSON so the view can embed it as the script kit's configuration.
-            ViewBag.config = js.Serialize(signPackage);
+            ViewBag.config = new JavaScriptSerializer().Serialize(signPackage);
 
             return View();
         }
